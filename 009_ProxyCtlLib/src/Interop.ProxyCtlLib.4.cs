@@ -196,6 +196,15 @@ namespace ProxyCtlLib
     }
 
     /// <summary>
+    /// Coclass interface of ProxyViewerCustomizationClass: `new ProxyViewerCustomization()` creates
+    /// that class. It carries the class's GUID.
+    /// </summary>
+    [ComImport, Guid("F6323131-2910-11E2-A0AC-005056C00008"), CoClass(typeof(ProxyViewerCustomizationClass))]
+    public interface ProxyViewerCustomization : PRXCMNLib.IProxyCustomization
+    {
+    }
+
+    /// <summary>
     /// Delegates mirror the event signatures one-for-one; a parameter change in _ProxyViewerEvents
     /// needs the same change here or sink binding fails.
     /// </summary>

@@ -52,9 +52,11 @@ namespace MeldaZo
         {
           SplashForm = new SplashScreen();
           SplashForm.Show();
-          // Update forces the splash to paint before the MainForm constructor occupies the UI
-          // thread.
+          // Update and DoEvents make the splash paint before the MainForm constructor occupies
+          // the UI thread; under X the window paints only on the Expose that follows its mapping,
+          // which DoEvents handles.
           SplashForm.Update();
+          Application.DoEvents();
         }
         MainForm = new MainForm();
         if (SplashForm != null) SplashForm.Close();

@@ -17,8 +17,8 @@ namespace MeldaZo
       // stored defaults.
       DrareMex.UIConfigurationUser cfg = new DrareMex.UIConfigurationUser();
       HostForm.UIStateToUserConfig(cfg);
-      // Any FitMode other than peINT is shown as Fit to Window.
-      lblFitToMode.Text = lblFitToMode.Text + (cfg.FitMode == ProxyCtlLib.ScreenMode.peINT ? " Fit 1-to-1" : " Fit to Window");
+      // Any FitMode other than fit1To1 is shown as Fit to Window.
+      lblFitToMode.Text = lblFitToMode.Text + (cfg.FitMode == ProxyCtlLib.ScreenMode.fit1To1 ? " Fit 1-to-1" : " Fit to Window");
       lblRequestMVE.Text = lblRequestMVE.Text + (cfg.RequestMVE ? " Request Manage Visual Effects" : " Do not request Manage Visual Effects");
       lblSuppressInput.Text = lblSuppressInput.Text + (cfg.SuppressInput ? " Request suppress input" : " Do not request suppress input");
       lblAutoShareClipboard.Text = lblAutoShareClipboard.Text + (cfg.AutoShareClipboard ? " Automatically share clipboard" : " Do not automatically share clipboard");
