@@ -49,7 +49,10 @@ namespace AxProxyCtlLib
             parent.RaiseOnonConnectFailed(parent, e);
         }
 
-        public virtual void onDisconnect()
+        /// <summary>
+        /// The viewer's onDisconnect is an EventHandler event, so hrResult is not passed on.
+        /// </summary>
+        public virtual void onDisconnect(int hrResult)
         {
             EventArgs e = new EventArgs();
             parent.RaiseOnonDisconnect(parent, e);
@@ -168,6 +171,12 @@ namespace AxProxyCtlLib
         {
             _ProxyViewerEvents_onClipboardBusyEvent e = new _ProxyViewerEvents_onClipboardBusyEvent(bBusy);
             parent.RaiseOnonClipboardBusy(parent, e);
+        }
+
+        public virtual void onFeaturesAllowed(int fFeatures)
+        {
+            _ProxyViewerEvents_onFeaturesAllowedEvent e = new _ProxyViewerEvents_onFeaturesAllowedEvent(fFeatures);
+            parent.RaiseOnonFeaturesAllowed(parent, e);
         }
     }
 }

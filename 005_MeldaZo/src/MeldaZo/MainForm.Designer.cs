@@ -36,6 +36,7 @@ namespace MeldaZo
       this.mnuAutoShareClipboard = new System.Windows.Forms.ToolStripMenuItem();
       this.mnuSeparator = new System.Windows.Forms.ToolStripSeparator();
       this.mnuRememberSettings = new System.Windows.Forms.ToolStripMenuItem();
+      this.viewer = new AxProxyCtlLib.AxProxyViewer();
       this.menuStrip.SuspendLayout();
       this.SuspendLayout();
       //
@@ -64,24 +65,28 @@ namespace MeldaZo
       //
       this.mnuFitToWindow.CheckOnClick = true;
       this.mnuFitToWindow.Name = "mnuFitToWindow";
+      this.mnuFitToWindow.Click += new System.EventHandler(this.mnuSetting_Click);
       this.mnuFitToWindow.Text = "Fit to Window";
       //
       // mnuRequestMVE
       //
       this.mnuRequestMVE.CheckOnClick = true;
       this.mnuRequestMVE.Name = "mnuRequestMVE";
+      this.mnuRequestMVE.Click += new System.EventHandler(this.mnuSetting_Click);
       this.mnuRequestMVE.Text = "Request Manage Visual Effects";
       //
       // mnuSuppressInput
       //
       this.mnuSuppressInput.CheckOnClick = true;
       this.mnuSuppressInput.Name = "mnuSuppressInput";
+      this.mnuSuppressInput.Click += new System.EventHandler(this.mnuSetting_Click);
       this.mnuSuppressInput.Text = "Suppress Host Input";
       //
       // mnuAutoShareClipboard
       //
       this.mnuAutoShareClipboard.CheckOnClick = true;
       this.mnuAutoShareClipboard.Name = "mnuAutoShareClipboard";
+      this.mnuAutoShareClipboard.Click += new System.EventHandler(this.mnuSetting_Click);
       this.mnuAutoShareClipboard.Text = "Auto-Share Clipboard";
       //
       // mnuSeparator
@@ -94,15 +99,29 @@ namespace MeldaZo
       this.mnuRememberSettings.Text = "Remember Current Settings...";
       this.mnuRememberSettings.Click += new System.EventHandler(this.mnuRememberSettings_Click);
       //
+      // viewer
+      //
+      this.viewer.Dock = System.Windows.Forms.DockStyle.Fill;
+      this.viewer.Location = new System.Drawing.Point(0, 24);
+      this.viewer.Name = "viewer";
+      this.viewer.Size = new System.Drawing.Size(800, 576);
+      this.viewer.TabIndex = 1;
+      this.viewer.onConnectSucceeded += new System.EventHandler(this.viewer_onConnectSucceeded);
+      this.viewer.onConnectFailed += new AxProxyCtlLib._ProxyViewerEvents_onConnectFailedEventHandler(this.viewer_onConnectFailed);
+      this.viewer.onDisconnect += new System.EventHandler(this.viewer_onDisconnect);
+      //
       // MainForm
       //
       this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.ClientSize = new System.Drawing.Size(800, 600);
+      this.Controls.Add(this.viewer);
       this.Controls.Add(this.menuStrip);
       this.MainMenuStrip = this.menuStrip;
       this.Name = "MainForm";
       this.Text = "Connection Window";
+      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+      this.Shown += new System.EventHandler(this.MainForm_Shown);
       this.menuStrip.ResumeLayout(false);
       this.menuStrip.PerformLayout();
       this.ResumeLayout(false);
@@ -119,5 +138,6 @@ namespace MeldaZo
     private System.Windows.Forms.ToolStripMenuItem mnuAutoShareClipboard;
     private System.Windows.Forms.ToolStripSeparator mnuSeparator;
     private System.Windows.Forms.ToolStripMenuItem mnuRememberSettings;
+    private AxProxyCtlLib.AxProxyViewer viewer;
   }
 }

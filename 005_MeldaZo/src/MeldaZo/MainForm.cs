@@ -5,7 +5,20 @@ namespace MeldaZo
 {
   public partial class MainForm : Form
   {
-    public MainForm()
+    /// <summary>
+    /// The protocol and station named on the command line; station stays null without them.
+    /// </summary>
+    private string protocol;
+    private string station;
+
+    public MainForm() : this(Environment.GetCommandLineArgs())
+    {
+    }
+
+    /// <summary>
+    /// commandLine as Environment.GetCommandLineArgs gives it: the program, then protocol and station.
+    /// </summary>
+    internal MainForm(string[] commandLine)
     {
       InitializeComponent();
 
@@ -16,6 +29,21 @@ namespace MeldaZo
       mnuRequestMVE.Checked = cfg.RequestMVE;
       mnuSuppressInput.Checked = cfg.SuppressInput;
       mnuAutoShareClipboard.Checked = cfg.AutoShareClipboard;
+      ApplySettingsToViewer();
+
+      if (commandLine.Length > 2)
+      {
+        protocol = commandLine[1];
+        station = commandLine[2];
+      }
+    }
+
+    private void ApplySettingsToViewer()
+    {
+      viewer.fitToMode = mnuFitToWindow.Checked ? ProxyCtlLib.ScreenMode.fitToWindow : ProxyCtlLib.ScreenMode.fit1To1;
+      viewer.disableVisualEffects = mnuRequestMVE.Checked ? 1 : 0;
+      viewer.suppressHostInput = mnuSuppressInput.Checked ? 1 : 0;
+      viewer.autoShareClipboard = mnuAutoShareClipboard.Checked ? 1 : 0;
     }
 
     /// <summary>
@@ -38,6 +66,36 @@ namespace MeldaZo
 
     //-----------------------------------------------------------------------
     // UI events
+
+    private void MainForm_Shown(object sender, EventArgs e)
+    {
+      if (station != null) viewer.connectToHostByName(protocol, station, "");
+    }
+
+    private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+    {
+      viewer.disconnect();
+    }
+
+    private void mnuSetting_Click(object sender, EventArgs e)
+    {
+      ApplySettingsToViewer();
+    }
+
+    private void viewer_onConnectSucceeded(object sender, EventArgs e)
+    {
+      this.Text = station + " - " + Application.ProductName;
+    }
+
+    private void viewer_onConnectFailed(object sender, AxProxyCtlLib._ProxyViewerEvents_onConnectFailedEvent e)
+    {
+      MessageBox.Show(Program.GetProxyErrorInfo(e.hr), Application.ProductName + " Error");
+    }
+
+    private void viewer_onDisconnect(object sender, EventArgs e)
+    {
+      this.Text = Application.ProductName;
+    }
 
     private void mnuRememberSettings_Click(object sender, EventArgs e)
     {
