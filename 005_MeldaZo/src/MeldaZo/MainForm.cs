@@ -38,20 +38,28 @@ namespace MeldaZo
       }
     }
 
+    /// <summary>
+    /// Fit to Window unchecked is Fit 1-to-1.
+    /// </summary>
+    private ProxyCtlLib.ScreenMode FitModeFromUI
+    {
+      get { return mnuFitToWindow.Checked ? ProxyCtlLib.ScreenMode.fitToWindow : ProxyCtlLib.ScreenMode.fit1To1; }
+    }
+
     private void ApplySettingsToViewer()
     {
-      viewer.fitToMode = mnuFitToWindow.Checked ? ProxyCtlLib.ScreenMode.fitToWindow : ProxyCtlLib.ScreenMode.fit1To1;
+      viewer.fitToMode = FitModeFromUI;
       viewer.disableVisualEffects = mnuRequestMVE.Checked ? 1 : 0;
       viewer.suppressHostInput = mnuSuppressInput.Checked ? 1 : 0;
       viewer.autoShareClipboard = mnuAutoShareClipboard.Checked ? 1 : 0;
     }
 
     /// <summary>
-    /// Copies the states of the four settings items into cfg; Fit to Window unchecked is Fit 1-to-1.
+    /// Copies the states of the four settings items into cfg.
     /// </summary>
     public void UIStateToUserConfig(DrareMex.UIConfigurationUser cfg)
     {
-      cfg.FitMode = mnuFitToWindow.Checked ? ProxyCtlLib.ScreenMode.fitToWindow : ProxyCtlLib.ScreenMode.fit1To1;
+      cfg.FitMode = FitModeFromUI;
       cfg.RequestMVE = mnuRequestMVE.Checked;
       cfg.SuppressInput = mnuSuppressInput.Checked;
       cfg.AutoShareClipboard = mnuAutoShareClipboard.Checked;
