@@ -6,7 +6,7 @@ using Xunit;
 
 public class MainFormTests
 {
-  private static ToolStripMenuItem Item(MainForm form, string name)
+  internal static ToolStripMenuItem Item(MainForm form, string name)
   {
     ToolStripMenuItem settings = (ToolStripMenuItem)form.MainMenuStrip.Items["mnuSettings"];
     return (ToolStripMenuItem)settings.DropDownItems[name];

@@ -58,13 +58,12 @@ public class ViewerTests
   {
     using (MainForm form = new MainForm(new string[0]))
     {
-      ToolStripMenuItem settings = (ToolStripMenuItem)form.MainMenuStrip.Items["mnuSettings"];
       AxProxyViewer viewer = Viewer(form);
       int suppress = viewer.suppressHostInput;
       ScreenMode fit = viewer.fitToMode;
 
-      settings.DropDownItems["mnuSuppressInput"].PerformClick();
-      settings.DropDownItems["mnuFitToWindow"].PerformClick();
+      MainFormTests.Item(form, "mnuSuppressInput").PerformClick();
+      MainFormTests.Item(form, "mnuFitToWindow").PerformClick();
 
       Assert.Equal(1 - suppress, viewer.suppressHostInput);
       Assert.NotEqual(fit, viewer.fitToMode);
