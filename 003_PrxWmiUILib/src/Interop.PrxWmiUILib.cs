@@ -49,12 +49,6 @@ namespace PrxWmiUILib
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             [System.Runtime.InteropServices.DispIdAttribute(101)]
             get;
-            // PrxWmiUICustomizationClass implements IProxyCustomization, so an instance of it can
-            // be assigned here.
-            [System.Runtime.InteropServices.DispIdAttribute(101)]
-            [param: System.Runtime.InteropServices.InAttribute()]
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            set;
         }
         
         /// <summary>
