@@ -182,6 +182,7 @@ namespace ProxyRecordingPlayer
 		System.Timers.Timer seqTimer; // sequencer 100msec timer
 
 		double lastVideoSeekPosition, lastAudioSeekPosition;
+		double lastSeekPosition; // position asked of Seek(), on the player's time line
 		MediaStatus seekVideoRestoreState, seekAudioRestoreState;
 		bool seekInProgressWhenPlaying;
 
@@ -249,7 +250,7 @@ namespace ProxyRecordingPlayer
 						SetVideoStatus(MediaStatus.Paused);
 					}
 					// ignore if we go before video start time
-					if (lastVideoSeekPosition >= videoStartPosition)
+					if (lastSeekPosition >= videoStartPosition)
 					{
 						if (seekVideoRestoreState != MediaStatus.Stopped)
 						{
@@ -751,7 +752,7 @@ namespace ProxyRecordingPlayer
 							windowsMediaPlayer.settings.rate = playbackRate;
 						}
 
-						SeekAudio(GetVideoPosition(), MediaStatus.Playing);
+						SeekAudio(GetVideoPosition() + videoStartPosition - audioStartPosition, MediaStatus.Playing);
 					} 
 				}
 			}
@@ -799,6 +800,7 @@ namespace ProxyRecordingPlayer
 				return;
 			}
 			traceGeneral.TraceInformation("Seeking to position: " + position);
+			lastSeekPosition = position;
 
 			PlayerState oldState = currentState;
 
