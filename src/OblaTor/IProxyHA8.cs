@@ -228,6 +228,6 @@ namespace OblaTor
         [DispId(137)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        PRXCMNLib.ProxyPalimpsest7 getHostDiagnostics();
+        PRXCMNLib.IProxyDiagnostics7 getHostDiagnostics();
     }
 }

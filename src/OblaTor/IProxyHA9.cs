@@ -196,7 +196,7 @@ namespace OblaTor
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(137)]
-        PRXCMNLib.ProxyPalimpsest7 getHostDiagnostics();
+        PRXCMNLib.IProxyDiagnostics7 getHostDiagnostics();
         /// <summary>
         /// This is the same as beginLocalRecording, plus an extension tag string.
         /// </summary>

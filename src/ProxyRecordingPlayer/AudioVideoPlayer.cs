@@ -447,7 +447,7 @@ namespace ProxyRecordingPlayer
 
 		void windowsMediaPlayer_OpenStateChange(object sender, AxWMPLib._WMPOCXEvents_OpenStateChangeEvent e)
 		{
-			traceAudioEvents.TraceInformation(String.Format("Audio event: Open state change: {0}", ((WMPLib.WMPOpenState)windowsMediaPlayer.openState).ToString()));
+			traceAudioEvents.TraceInformation(String.Format("Audio event: Open state change: {0}", windowsMediaPlayer.openState));
 
 			try
 			{
