@@ -61,7 +61,7 @@ namespace AxProxyFTLib
 					throw new AxHost.InvalidActiveXStateException("deadConnectionTimeout",AxHost.ActiveXInvokeKind.PropertySet);
 				// The value is passed to the control without any range check. The wrapper does not
 				// define the unit or the limits of the timeout.
-				ocx.deadConnectionTimeout = (int)value;
+				ocx.deadConnectionTimeout = value;
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("encryptConnections",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.encryptConnections = (int)value;
+				ocx.encryptConnections = value;
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("displayMessages",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.displayMessages = (bool)value;
+				ocx.displayMessages = value;
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("enableGet",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.enableGet = (bool)value;
+				ocx.enableGet = value;
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("enablePut",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.enablePut = (bool)value;
+				ocx.enablePut = value;
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("enableDelete",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.enableDelete = (bool)value;
+				ocx.enableDelete = value;
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("enableRename",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.enableRename = (bool)value;
+				ocx.enableRename = value;
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("enableMove",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.enableMove = (bool)value;
+				ocx.enableMove = value;
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("enableListDir",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.enableListDir = (bool)value;
+				ocx.enableListDir = value;
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("enableCreateDir",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.enableCreateDir = (bool)value;
+				ocx.enableCreateDir = value;
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("splitterWidth",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.splitterWidth = (int)value;
+				ocx.splitterWidth = value;
 			}
 		}
 
@@ -338,7 +338,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("splitterHeight",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.splitterHeight = (int)value;
+				ocx.splitterHeight = value;
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("viewAttributes",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.viewAttributes = (bool)value;
+				ocx.viewAttributes = value;
 			}
 		}
 
@@ -378,7 +378,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("viewHiddenSystemFiles",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.viewHiddenSystemFiles = (bool)value;
+				ocx.viewHiddenSystemFiles = value;
 			}
 		}
 
@@ -620,7 +620,7 @@ namespace AxProxyFTLib
 			{
 				if(ocx == null)
 					throw new AxHost.InvalidActiveXStateException("appname",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.appname = (string)value;
+				ocx.appname = value;
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace OblaTor
 			// A failing HRESULT here surfaces as an exception. m_ConnectionPoint then stays null,
 			// so the next add retries Init.
 			m_ConnectionPointContainer.FindConnectionPoint(ref  guid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -36,7 +36,7 @@ namespace PRXCHATLib
 
             // Find the connection point.
             m_ConnectionPointContainer.FindConnectionPoint(ref rdispid, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
 
             // Every advised sink is kept here so it can later be found by its delegate and
             // unadvised with its cookie.

@@ -24,7 +24,7 @@ namespace PRXENCLib
             // If the container does not source this interface, a COM exception propagates. The
             // point then stays null and the list uncreated, so the next add retries the lookup.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             // The list is created only here, so a null list means no subscription is active.
             this.m_aEventSinkHelpers = new ArrayList();
         }

@@ -46,7 +46,7 @@ namespace PRXRP9Lib {
             // m_ConnectionPoint stays null and the list is not created, so the next add_ runs Init
             // again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

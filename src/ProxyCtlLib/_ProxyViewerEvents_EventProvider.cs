@@ -29,7 +29,7 @@ namespace ProxyCtlLib
             // failure as a COMException. The add that triggered Init then throws and nothing is
             // registered.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out connPoint);
-            m_ConnectionPoint = (IConnectionPoint)connPoint;
+            m_ConnectionPoint = connPoint;
             // The fields are only cleared after the last helper was removed, so starting with an
             // empty list loses nothing.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -179,7 +179,7 @@ namespace ProxyFTLib
             // surfaces as an exception before the assignment below, so m_ConnectionPoint stays
             // null and the next add retries Init.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             // A fresh list is created on every Init. Init only runs while m_ConnectionPoint is
             // null, and the remove path always nulls the list together with it.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -308,7 +308,7 @@ namespace PrxWmiUILib
             // A failure here throws before m_ConnectionPoint and the list are set, so the next
             // add_onUpdateUI calls Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // Each Init starts a new empty list, because the old one is dropped when the last
             // handler is removed.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
