@@ -318,12 +318,12 @@ namespace PrxWmiUILib
         {
             _PrxWmiUIEvents_SinkHelper eventSink = default(_PrxWmiUIEvents_SinkHelper);
             int cookie = 0;
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                // This overload sets bInitialized only once the lock is held, so the finally block
+                // This overload sets lockTaken only once the lock is held, so the finally block
                 // exits only a lock it actually took.
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // The connection point is looked up lazily: on the first subscription, and again
                 // after the last handler has been removed.
                 if ((this.m_ConnectionPoint == null))
@@ -343,7 +343,7 @@ namespace PrxWmiUILib
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
@@ -355,10 +355,10 @@ namespace PrxWmiUILib
             int i;
             int nCount;
             _PrxWmiUIEvents_SinkHelper eventSink = default(_PrxWmiUIEvents_SinkHelper);
-            bool bInitialized = false;
+            bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter(this, ref bInitialized);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // A null list means no handler was ever added, or the last one has already been
                 // removed.
                 if ((this.m_aEventSinkHelpers == null))
@@ -400,7 +400,7 @@ namespace PrxWmiUILib
             }
             finally
             {
-                if (bInitialized)
+                if (lockTaken)
                 {
                     System.Threading.Monitor.Exit(this);
                 }
