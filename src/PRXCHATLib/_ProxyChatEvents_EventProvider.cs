@@ -28,15 +28,15 @@ namespace PRXCHATLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint tmp = null;
+            IConnectionPoint pCP = null;
             // Interface ID of the outgoing interface to look up, given in Guid(byte[]) byte order.
             // If the container has no matching point, FindConnectionPoint throws and no sink is
             // advised.
-            Guid rdispid = new Guid(new byte[] { 0x46, 0x34, 0x32, 0xf6, 0x10, 0x29, 0xe2, 0x11, 0xa0, 0xac, 0x00, 0x50, 0x56, 0xc0, 0x00, 0x08 });
+            Guid riid = new Guid(new byte[] { 0x46, 0x34, 0x32, 0xf6, 0x10, 0x29, 0xe2, 0x11, 0xa0, 0xac, 0x00, 0x50, 0x56, 0xc0, 0x00, 0x08 });
 
             // Find the connection point.
-            m_ConnectionPointContainer.FindConnectionPoint(ref rdispid, out tmp);
-            m_ConnectionPoint = tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
+            m_ConnectionPoint = pCP;
 
             // Every advised sink is kept here so it can later be found by its delegate and
             // unadvised with its cookie.

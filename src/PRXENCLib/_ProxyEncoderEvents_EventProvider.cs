@@ -20,10 +20,10 @@ namespace PRXENCLib
         private void Init()
         {
             IConnectionPoint point;
-            Guid gUID = new Guid(new byte[] { 0x11, 0x34, 50, 0xf6, 0x10, 0x29, 0xe2, 0x11, 160, 0xac, 0, 80, 0x56, 0xc0, 0, 8 });
+            Guid riid = new Guid(new byte[] { 0x11, 0x34, 50, 0xf6, 0x10, 0x29, 0xe2, 0x11, 160, 0xac, 0, 80, 0x56, 0xc0, 0, 8 });
             // If the container does not source this interface, a COM exception propagates. The
             // point then stays null and the list uncreated, so the next add retries the lookup.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out point);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
             this.m_ConnectionPoint = point;
             // The list is created only here, so a null list means no subscription is active.
             this.m_aEventSinkHelpers = new ArrayList();

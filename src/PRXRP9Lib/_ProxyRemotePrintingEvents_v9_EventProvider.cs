@@ -30,9 +30,9 @@ internal sealed partial class _ProxyRemotePrintingEvents_v9_EventProvider : _Pro
     {
         IConnectionPoint pConnectionPoint = null;
         // This is the IID of the outgoing event interface that FindConnectionPoint is asked for.
-        Guid tmp0 = new Guid((new byte[] {48,13,41,209,106,21,212,17,131,86,0,16,90,107,198,70}));
+        Guid riid = new Guid((new byte[] {48,13,41,209,106,21,212,17,131,86,0,16,90,107,198,70}));
 
-        m_ConnectionPointContainer.FindConnectionPoint(ref tmp0, out pConnectionPoint);
+        m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pConnectionPoint);
         m_ConnectionPoint = pConnectionPoint;
         // Each Init starts an empty list, so sinks from before a release are never carried over.
         m_aEventSinkHelpers = new ArrayList();

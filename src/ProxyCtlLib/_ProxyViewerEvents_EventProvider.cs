@@ -21,14 +21,14 @@ namespace ProxyCtlLib
             IConnectionPoint connPoint = null;
             // The Guid(byte[]) constructor needs exactly 16 bytes and throws otherwise. These
             // bytes name the events interface whose connection point is requested.
-            Guid g = new Guid(
+            Guid riid = new Guid(
                 new byte[] {
                     0x98, 0x0B, 0x29, 0xD1, 0x6A, 0x15, 0xD4, 0x11, 0x83, 0x56,
                     0x00, 0x10, 0x5A, 0x6B, 0xC6, 0x46});
             // With this interop signature, a container that does not support the interface reports
             // failure as a COMException. The add that triggered Init then throws and nothing is
             // registered.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out connPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connPoint);
             m_ConnectionPoint = connPoint;
             // The fields are only cleared after the last helper was removed, so starting with an
             // empty list loses nothing.

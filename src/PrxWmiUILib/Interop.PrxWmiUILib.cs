@@ -288,7 +288,7 @@ namespace PrxWmiUILib
             // This is the interface ID passed to FindConnectionPoint, in the 16-byte form that
             // System.Guid(byte[]) expects; the array must stay exactly 16 bytes or the constructor
             // throws.
-            System.Guid tmp = new System.Guid(new byte[] {
+            System.Guid riid = new System.Guid(new byte[] {
                     85,
                     52,
                     50,
@@ -307,7 +307,7 @@ namespace PrxWmiUILib
                     8});
             // A failure here throws before m_ConnectionPoint and the list are set, so the next
             // add_onUpdateUI calls Init again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
             this.m_ConnectionPoint = pCP;
             // Each Init starts a new empty list, because the old one is dropped when the last
             // handler is removed.
