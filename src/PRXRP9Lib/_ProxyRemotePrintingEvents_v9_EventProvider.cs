@@ -552,9 +552,9 @@ internal sealed partial class _ProxyRemotePrintingEvents_v9_EventProvider : _Pro
     /// The cast throws if the object does not implement IConnectionPointContainer. No connection
     /// point is requested until the first handler is added.
     /// </summary>
-    public _ProxyRemotePrintingEvents_v9_EventProvider(object connectionPointContainer_)
+    public _ProxyRemotePrintingEvents_v9_EventProvider(object connectionPointContainer)
     {
-        m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer_;
+        m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
     }
 
 
